@@ -102,6 +102,7 @@ namespace datachk
             {
                 textBoxMsg.AppendText("文件中未发现数据\n");
                 dataChecked = true;
+                db.CloseDB();
                 return;
             }
 

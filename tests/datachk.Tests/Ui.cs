@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -21,6 +22,49 @@ namespace datachk.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>
+        /// Makes a folder with the DBF of the paper type (1 YBPS, 2 YSPS, 3 YXPS, school 10001) and
+        /// the doc and pdf files its rows name; returns the DBF's path.
+        /// </summary>
+        public static string Files(int type, params Dictionary<string, string>[] rows)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(Path.Combine(folder, "doc"));
+            Directory.CreateDirectory(Path.Combine(folder, "pdf"));
+            foreach (Dictionary<string, string> row in rows)
+            {
+                System.IO.File.WriteAllText(Path.Combine(folder, "doc", row["DOC_FILE"]), "");
+                System.IO.File.WriteAllText(Path.Combine(folder, "pdf", row["PDF_FILE"]), "");
+            }
+            string dbf = Path.Combine(folder, Papers.FileNameList[type - 1] + "10001.dbf");
+            Dbf.Write(dbf, new Papers(type).FieldNameList, rows);
+            return dbf;
+        }
+
+        /// <summary>Picks the DBF file and its folder, then runs the check with the given answers.</summary>
+        public static List<string> Check(MainForm form, string dbf, params Action<Form>[] answers)
+        {
+            Press(form, "btnDBF", File(dbf));
+            Press(form, "btnPDF", Folder(Path.GetDirectoryName(dbf)));
+            return Press(form, "btnCheck", answers);
+        }
+
+        /// <summary>Presses a list row's 修改 or 删除 button (column ColumnEdit or ColumnDel).</summary>
+        public static List<string> PressRow(MainForm form, string column, int row, params Action<Form>[] answers)
+        {
+            DataGridView list = Get<DataGridView>(form, "dgvList");
+            DataGridViewCellEventArgs args = new DataGridViewCellEventArgs(list.Columns[column].Index, row);
+            MethodInfo click = typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            return Run(() => click.Invoke(list, new object[] { args }), answers);
+        }
+
+        /// <summary>The edit panel's row of the field, whose cells are dgvValue and dgvMsg.</summary>
+        public static DataGridViewCellCollection Field(MainForm form, string name)
+        {
+            return Get<DataGridView>(form, "dgvEdit").Rows.Cast<DataGridViewRow>()
+                .First(r => string.Equals((string)r.Cells["dgvFieldName"].Value, name, StringComparison.OrdinalIgnoreCase)).Cells;
         }
 
         public static T Get<T>(MainForm form, string name)
