@@ -6,17 +6,10 @@ namespace datachk.Tests
 {
     public class ChooseTests
     {
-        static string TempFolder()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
-            return folder;
-        }
-
         [Fact]
         public void DbfNameGivesPaperTypeAndSchoolCode()
         {
-            string file = Path.Combine(TempFolder(), "YBPS10001.dbf");
+            string file = Path.Combine(Ui.TempFolder(), "YBPS10001.dbf");
             System.IO.File.WriteAllBytes(file, new byte[0]);
             using (MainForm form = Ui.Open())
             {
@@ -33,7 +26,7 @@ namespace datachk.Tests
         [InlineData("YBPS100012.dbf")]
         public void WrongDbfNameIsRefused(string name)
         {
-            string file = Path.Combine(TempFolder(), name);
+            string file = Path.Combine(Ui.TempFolder(), name);
             System.IO.File.WriteAllBytes(file, new byte[0]);
             using (MainForm form = Ui.Open())
             {
@@ -47,7 +40,7 @@ namespace datachk.Tests
         [Fact]
         public void ChosenFolderShowsInItsBox()
         {
-            string folder = TempFolder();
+            string folder = Ui.TempFolder();
             using (MainForm form = Ui.Open())
             {
                 Assert.Empty(Ui.Press(form, "btnPDF", Ui.Folder(folder)));

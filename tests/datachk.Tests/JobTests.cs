@@ -8,11 +8,6 @@ namespace datachk.Tests
 {
     public class JobTests
     {
-        static List<string> Column(MainForm form, string column)
-        {
-            return Ui.Get<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[column].Value).ToList();
-        }
-
         [Theory]
         [InlineData(1)]
         [InlineData(2)]
@@ -36,8 +31,8 @@ namespace datachk.Tests
                 Assert.Equal(new object[] { 1, 2, 3 }, rows.Select(r => r["ROW_NO"]));
                 Assert.Equal("关键字", rows[0]["KEY_CN"]);
                 Assert.Equal("120", rows[0]["PAGES"]);
-                Assert.Equal(new[] { "2020001ab", "2020002", "2020003" }, Column(form, "ColumnXH"));
-                Assert.Equal(new[] { "", "", "未找到对应的文件" + Path.GetDirectoryName(dbf) + "\\pdf\\p3.pdf" }, Column(form, "ColumnError"));
+                Assert.Equal(new[] { "2020001ab", "2020002", "2020003" }, Ui.Column(form, "ColumnXH"));
+                Assert.Equal(new[] { "", "", "未找到对应的文件" + Path.GetDirectoryName(dbf) + "\\pdf\\p3.pdf" }, Ui.Column(form, "ColumnError"));
             }
         }
 
@@ -106,7 +101,7 @@ namespace datachk.Tests
                 List<Dictionary<string, object>> rows = Dbf.Read(dbf);
                 Assert.Equal(new object[] { "2020001", "2020002" }, rows.Select(r => r["XH"]));
                 Assert.Equal(new object[] { 1, 2 }, rows.Select(r => r["ROW_NO"]));
-                Assert.Equal(new[] { "2020001", "2020002" }, Column(form, "ColumnXH"));
+                Assert.Equal(new[] { "2020001", "2020002" }, Ui.Column(form, "ColumnXH"));
             }
         }
 
@@ -119,7 +114,7 @@ namespace datachk.Tests
             using (MainForm form = Ui.Open())
             {
                 Assert.Empty(Ui.Check(form, dbf));
-                Assert.Equal("作者性别不正确", Column(form, "ColumnError")[1]);
+                Assert.Equal("作者性别不正确", Ui.Column(form, "ColumnError")[1]);
 
                 Ui.PressRow(form, "ColumnEdit", 0);
                 Assert.Equal("张三1", Ui.Field(form, "ZZXM")["dgvValue"].Value);
@@ -134,15 +129,15 @@ namespace datachk.Tests
                 List<Dictionary<string, object>> rows = Dbf.Read(dbf);
                 Assert.Equal(new object[] { "赵六", "张三2" }, rows.Select(r => r["ZZXM"]));
                 Assert.Equal("女", rows[1]["XB"]);
-                Assert.Equal(new[] { "赵六", "张三2" }, Column(form, "ColumnZZXM"));
-                Assert.Equal(new[] { "", "" }, Column(form, "ColumnError"));
+                Assert.Equal(new[] { "赵六", "张三2" }, Ui.Column(form, "ColumnZZXM"));
+                Assert.Equal(new[] { "", "" }, Ui.Column(form, "ColumnError"));
 
                 Ui.PressRow(form, "ColumnEdit", 1);
                 Ui.Field(form, "ZZXM")["dgvValue"].Value = "钱七";
                 Ui.Press(form, "btnReturn");
                 Assert.True(Ui.Get<Panel>(form, "panelList").Visible);
                 Assert.Equal("张三2", Dbf.Read(dbf)[1]["ZZXM"]);
-                Assert.Equal("张三2", Column(form, "ColumnZZXM")[1]);
+                Assert.Equal("张三2", Ui.Column(form, "ColumnZZXM")[1]);
             }
         }
 
@@ -155,13 +150,13 @@ namespace datachk.Tests
                 Ui.Check(form, dbf, Ui.Reply(DialogResult.No));
                 Assert.Equal(new[] { "确定要该条数据吗？" }, Ui.PressRow(form, "ColumnDel", 0, Ui.Reply(DialogResult.Cancel)));
                 Assert.Equal(2, Dbf.Read(dbf).Count);
-                Assert.Equal(2, Column(form, "ColumnXH").Count);
+                Assert.Equal(2, Ui.Column(form, "ColumnXH").Count);
 
                 Ui.PressRow(form, "ColumnDel", 0, Ui.Reply(DialogResult.OK));
                 Dictionary<string, object> row = Assert.Single(Dbf.Read(dbf));
                 Assert.Equal("2020002", row["XH"]);
                 Assert.False((bool)row["*"]);
-                Assert.Equal(new[] { "2020002" }, Column(form, "ColumnXH"));
+                Assert.Equal(new[] { "2020002" }, Ui.Column(form, "ColumnXH"));
             }
         }
     }

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
-using System.Windows.Forms;
 using datachk.common;
 using Xunit;
 
@@ -69,8 +67,7 @@ namespace datachk.Tests
             using (MainForm form = Ui.Open())
             {
                 Ui.Check(form, dbf);
-                List<string> errors = Ui.Get<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["ColumnError"].Value).ToList();
-                Assert.Equal(new[] { "学号与其它记录重复", "学号与其它记录重复", "未找到对应的文件" + Path.GetDirectoryName(dbf) + "\\doc\\p3.doc" }, errors);
+                Assert.Equal(new[] { "学号与其它记录重复", "学号与其它记录重复", "未找到对应的文件" + Path.GetDirectoryName(dbf) + "\\doc\\p3.doc" }, Ui.Column(form, "ColumnError"));
                 Ui.PressRow(form, "ColumnEdit", 0);
                 Assert.Equal("学号与其它记录重复", Ui.Field(form, "XH")["dgvMsg"].Value);
                 Ui.Press(form, "btnReturn");
@@ -84,7 +81,7 @@ namespace datachk.Tests
             using (MainForm form = Ui.Open())
             {
                 Ui.Check(form, dbf);
-                Assert.Equal("学科代码与专业代码的前四位不一致", Ui.Get<DataGridView>(form, "dgvList").Rows[0].Cells["ColumnError"].Value);
+                Assert.Equal("学科代码与专业代码的前四位不一致", Ui.Column(form, "ColumnError")[0]);
                 Ui.PressRow(form, "ColumnEdit", 0);
                 Assert.Equal("学科代码与专业代码的前四位不一致", Ui.Field(form, "Xkdm")["dgvMsg"].Value);
             }

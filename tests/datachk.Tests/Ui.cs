@@ -23,13 +23,20 @@ namespace datachk.Tests
             return form;
         }
 
+        public static string TempFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
         /// <summary>
         /// Makes a folder with the DBF of the paper type (1 YBPS, 2 YSPS, 3 YXPS, school 10001) and
         /// the doc and pdf files its rows name; returns the DBF's path.
         /// </summary>
         public static string Files(int type, params Dictionary<string, string>[] rows)
         {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string folder = TempFolder();
             Directory.CreateDirectory(Path.Combine(folder, "doc"));
             Directory.CreateDirectory(Path.Combine(folder, "pdf"));
             foreach (Dictionary<string, string> row in rows)
@@ -64,6 +71,12 @@ namespace datachk.Tests
         {
             return Get<DataGridView>(form, "dgvEdit").Rows.Cast<DataGridViewRow>()
                 .First(r => string.Equals((string)r.Cells["dgvFieldName"].Value, name, StringComparison.OrdinalIgnoreCase)).Cells;
+        }
+
+        /// <summary>The values of a column of the list, dgvList, top to bottom.</summary>
+        public static List<string> Column(MainForm form, string column)
+        {
+            return Get<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[column].Value).ToList();
         }
 
         public static T Get<T>(MainForm form, string name)
