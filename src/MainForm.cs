@@ -94,6 +94,7 @@ namespace datachk
             if (dbfTable.Columns["ROW_NO"].DataType.Name != typeof(int).Name)
             {
                     MessageBox.Show("DBF文件格式不正确，请检查字段和字段类型是否符合要求(ROW_NO要求为整型)，建议直接从http://portal.example/下载标准DBF文件", Text);
+                    db.CloseDB();
                     return;
             }
 

@@ -108,14 +108,13 @@ namespace datachk
         /// <returns></returns>
         public int DbfFieldIndexOf(string fieldName)
         {
-            // The match is exact and case-sensitive. A name that is not found gives 0, the same as
-            // the first entry.
+            // The match is exact and case-sensitive. A name that is not found gives -1.
             for (int i = 0; i < fieldNameList.Length; i++)
             {
                 if (fieldNameList[i] == fieldName)
                     return i;
             }
-            return 0;
+            return -1;
         }
     }
 }

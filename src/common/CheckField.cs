@@ -85,7 +85,7 @@ namespace datachk.common
         /// <returns>检查的错误信息，没有错误时为null</returns>
         public static string baseCheck(DataField Fieldinfo, string value)
         {
-            string errmsBase="";
+            errmsBase="";
 
             // The result is null when the value passes. Any other result means the check failed.
             switch (Fieldinfo.BaseCheckFunctionName)
@@ -144,7 +144,7 @@ namespace datachk.common
                     const string ALL_ERR_TEXT = "不能为空，且长度需为7-10";
 
                     // The length counts characters, so "1234567" passes and "123456" fails.
-                    System.Text.RegularExpressions.Match ma = System.Text.RegularExpressions.Regex.Match(value, @"^.{7,10}$");
+                    System.Text.RegularExpressions.Match ma = System.Text.RegularExpressions.Regex.Match(value ?? "", @"^.{7,10}$");
                     if (false == ma.Success)
                     {
                         if (value == null || value.Length == 0)
