@@ -1,5 +1,5 @@
 -- The database and tables that datachk uploads to: one text column for each name in
--- the MysqlFieldNames of Papers.3.cs, in its order.
+-- the MysqlFieldNames of PapersFieldRules.cs, in its order.
 CREATE DATABASE IF NOT EXISTS datachk CHARACTER SET utf8mb4;
 USE datachk;
 
