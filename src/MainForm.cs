@@ -234,17 +234,17 @@ namespace datachk
             string paperTypeName = fileName.Substring(0, 4).ToUpper();
             if (paperTypeName == "YBPS")
             {
-                NowPaperTypeCode = 1;
+                NowPaperTypeCode = Papers.PaperTypeCodeB;
                 NowPaperTypeName = "优秀博士论文";
             }
             else if (paperTypeName == "YSPS")
             {
-                NowPaperTypeCode = 2;
+                NowPaperTypeCode = Papers.PaperTypeCodeS;
                 NowPaperTypeName = "优秀硕士论文";
             }
             else if (paperTypeName == "YXPS")
             {
-                NowPaperTypeCode = 3;
+                NowPaperTypeCode = Papers.PaperTypeCodeX;
                 NowPaperTypeName = "优秀学士论文";
             }
             else

@@ -9,10 +9,6 @@ namespace datachk {
     /// the two arrays must be changed together.
     /// </summary>
     class Papers {
-        /// <summary>
-        /// The constructor switch takes these literal values (1, 2, 3) instead of the named
-        /// constants. Changing a constant here will not change which branch runs.
-        /// </summary>
         public const int PaperTypeCodeB=1;   // 试卷类型编码 - 优秀博士论文
         public const int PaperTypeCodeS=2;   // 试卷类型编码 - 优秀硕士论文
         public const int PaperTypeCodeX=3;   // 试卷类型编码 - 优秀学士论文
@@ -36,16 +32,11 @@ namespace datachk {
 	    /// </summary>
 	    public const int  FieldCountB=63; // 论文字段总列数
 	    /// <summary>
-	    /// Array size for the master's branch, which fills indexes 0..49. The doctoral branch also
-	    /// uses this value as a literal index (50, the BYSS field), so changing it moves that field
-	    /// and can collide with index 51.
+	    /// Array size for the master's branch, which fills indexes 0..49.
 	    /// </summary>
 	    public const int  FieldCountS=50; // 论文字段总列数
 	    /// <summary>
-	    /// Array size for the bachelor's branch, which fills indexes 0..19. This value is also used
-	    /// in two other ways. As an index, 20 is the YJFX field in the doctoral and master's
-	    /// branches. As a year offset, it sets the lower bound of RXNY. Changing it shifts all
-	    /// three.
+	    /// Array size for the bachelor's branch, which fills indexes 0..19.
 	    /// </summary>
 	    public const int  FieldCountX=20; // 论文字段总列数
 	    public common.DataField[] FieldList;  // 数据字段数组
@@ -71,7 +62,7 @@ namespace datachk {
         /// </summary>
         public Papers(int nowPaperType) {
  		    switch(nowPaperType) {
-                case 1://-------------------------------- case 1
+                case PaperTypeCodeB://-------------------------------- case 1
                     FieldList=new common.DataField[FieldCountB];
                     FieldNameList=new string[FieldCountB];
                     FieldNames="";
@@ -370,9 +361,9 @@ namespace datachk {
                     FieldList[13].HaveSpace=true;
                     FieldList[13].Length=6;
                     FieldList[13].MinLength=6;
-                    // FieldCountX (20) is used here as a year offset, not as a count. Example for
+                    // From January twenty years back up to the current month. Example for
                     // March 2024: MinValue = 2004*100 = 200400 and MaxValue = 2024*100+3 = 202403.
-                    FieldList[13].MinValue=(DateTime.Now.Year-FieldCountX)*100;
+                    FieldList[13].MinValue=(DateTime.Now.Year-20)*100;
                     FieldList[13].MaxValue=DateTime.Now.Year*100+DateTime.Now.Month;
                     FieldList[13].Sets=null;
                     FieldList[13].AutoTrim=true;
@@ -511,25 +502,25 @@ namespace datachk {
                     FieldList[19].NeedBaseCheck=true;
                     FieldList[19].MoreCheckFieldName = common.MoreCheckFieldNameList.NO_MORE_CHECK;
                     //-------- 45 -----
-                    FieldNameList[FieldCountX]="YJFX";
-                    FieldNames=FieldNames+FieldNameList[FieldCountX]+',';
-                    FieldList[FieldCountX]=new common.DataField();
-                    FieldList[FieldCountX].Name=FieldNameList[FieldCountX];
-                    FieldList[FieldCountX].Title="论文涉及的研究方向";
-                    FieldList[FieldCountX].DataType=common.DataFieldType.DataFieldType_Str;
-                    FieldList[FieldCountX].Unique=true;
-                    FieldList[FieldCountX].Nullable=false;
-                    FieldList[FieldCountX].ReadOnly=false;
-                    FieldList[FieldCountX].HaveSpace=true;
-                    FieldList[FieldCountX].Length=50;
-                    FieldList[FieldCountX].MinLength=0;
-                    FieldList[FieldCountX].MinValue=0;
-                    FieldList[FieldCountX].MaxValue=0;
-                    FieldList[FieldCountX].Sets=null;
-                    FieldList[FieldCountX].AutoTrim=true;
-                    FieldList[FieldCountX].AutoConvertHalfAngle=false;
-                    FieldList[FieldCountX].NeedBaseCheck=true;
-                    FieldList[FieldCountX].MoreCheckFieldName = common.MoreCheckFieldNameList.NO_MORE_CHECK;
+                    FieldNameList[20]="YJFX";
+                    FieldNames=FieldNames+FieldNameList[20]+',';
+                    FieldList[20]=new common.DataField();
+                    FieldList[20].Name=FieldNameList[20];
+                    FieldList[20].Title="论文涉及的研究方向";
+                    FieldList[20].DataType=common.DataFieldType.DataFieldType_Str;
+                    FieldList[20].Unique=true;
+                    FieldList[20].Nullable=false;
+                    FieldList[20].ReadOnly=false;
+                    FieldList[20].HaveSpace=true;
+                    FieldList[20].Length=50;
+                    FieldList[20].MinLength=0;
+                    FieldList[20].MinValue=0;
+                    FieldList[20].MaxValue=0;
+                    FieldList[20].Sets=null;
+                    FieldList[20].AutoTrim=true;
+                    FieldList[20].AutoConvertHalfAngle=false;
+                    FieldList[20].NeedBaseCheck=true;
+                    FieldList[20].MoreCheckFieldName = common.MoreCheckFieldNameList.NO_MORE_CHECK;
                     //-------- 50 -----
                     FieldNameList[21]="DYZZ";
                     FieldNames=FieldNames+FieldNameList[21]+',';
@@ -1116,25 +1107,25 @@ namespace datachk {
                     FieldList[49].NeedBaseCheck=true;
                     FieldList[49].MoreCheckFieldName=common.MoreCheckFieldNameList.NO_MORE_CHECK;
                     //-------- 100 -----
-                    FieldNameList[FieldCountS]="BYSS";
-                    FieldNames=FieldNames+FieldNameList[FieldCountS]+',';
-                    FieldList[FieldCountS]=new common.DataField();
-                    FieldList[FieldCountS].Name=FieldNameList[FieldCountS];
-                    FieldList[FieldCountS].Title="毕业硕士人数";
-                    FieldList[FieldCountS].DataType=common.DataFieldType.DataFieldType_Int;
-                    FieldList[FieldCountS].Unique=true;
-                    FieldList[FieldCountS].Nullable=true;
-                    FieldList[FieldCountS].ReadOnly=false;
-                    FieldList[FieldCountS].HaveSpace=true;
-                    FieldList[FieldCountS].Length=6;
-                    FieldList[FieldCountS].MinLength=0;
-                    FieldList[FieldCountS].MinValue=0;
-                    FieldList[FieldCountS].MaxValue=10000;
-                    FieldList[FieldCountS].Sets=null;
-                    FieldList[FieldCountS].AutoTrim=true;
-                    FieldList[FieldCountS].AutoConvertHalfAngle=true;
-                    FieldList[FieldCountS].NeedBaseCheck=true;
-                    FieldList[FieldCountS].MoreCheckFieldName=common.MoreCheckFieldNameList.NO_MORE_CHECK;
+                    FieldNameList[50]="BYSS";
+                    FieldNames=FieldNames+FieldNameList[50]+',';
+                    FieldList[50]=new common.DataField();
+                    FieldList[50].Name=FieldNameList[50];
+                    FieldList[50].Title="毕业硕士人数";
+                    FieldList[50].DataType=common.DataFieldType.DataFieldType_Int;
+                    FieldList[50].Unique=true;
+                    FieldList[50].Nullable=true;
+                    FieldList[50].ReadOnly=false;
+                    FieldList[50].HaveSpace=true;
+                    FieldList[50].Length=6;
+                    FieldList[50].MinLength=0;
+                    FieldList[50].MinValue=0;
+                    FieldList[50].MaxValue=10000;
+                    FieldList[50].Sets=null;
+                    FieldList[50].AutoTrim=true;
+                    FieldList[50].AutoConvertHalfAngle=true;
+                    FieldList[50].NeedBaseCheck=true;
+                    FieldList[50].MoreCheckFieldName=common.MoreCheckFieldNameList.NO_MORE_CHECK;
                     //-------- 101 -----
                     FieldNameList[51]="BYBS";
                     FieldNames=FieldNames+FieldNameList[51]+',';
@@ -1382,9 +1373,9 @@ namespace datachk {
                     //-------------------------
                     FieldNames=FieldNames.Substring(0,FieldNames.Length-1);
                     break;
-                case 2://-------------------------------- case 2
-                    FieldList=new common.DataField[FieldCountS];
-                    FieldNameList=new string[FieldCountS];
+                case PaperTypeCodeS://-------------------------------- case 2
+                    FieldList=new common.DataField[50];
+                    FieldNameList=new string[50];
                     FieldNames="";
                     displayFieldName = new string[] { "XH", "ZZXM", "LWTM" };
                     // master_paper has 49 columns, which pair with FieldList indexes 0..48. ROW_NO
@@ -1668,7 +1659,7 @@ namespace datachk {
                     FieldList[13].HaveSpace=true;
                     FieldList[13].Length=6;
                     FieldList[13].MinLength=6;
-                    FieldList[13].MinValue=(DateTime.Now.Year-FieldCountX)*100;
+                    FieldList[13].MinValue=(DateTime.Now.Year-20)*100;
                     FieldList[13].MaxValue=DateTime.Now.Year*100+DateTime.Now.Month;
                     FieldList[13].Sets=null;
                     FieldList[13].AutoTrim=true;
@@ -1798,25 +1789,25 @@ namespace datachk {
                     FieldList[19].NeedBaseCheck=true;
                     FieldList[19].MoreCheckFieldName=common.MoreCheckFieldNameList.NO_MORE_CHECK;
                     //-------- 45 -----
-                    FieldNameList[FieldCountX]="YJFX";
-                    FieldNames=FieldNames+FieldNameList[FieldCountX]+',';
-                    FieldList[FieldCountX]=new common.DataField();
-                    FieldList[FieldCountX].Name=FieldNameList[FieldCountX];
-                    FieldList[FieldCountX].Title="论文涉及的研究方向";
-                    FieldList[FieldCountX].DataType=common.DataFieldType.DataFieldType_Str;
-                    FieldList[FieldCountX].Unique=true;
-                    FieldList[FieldCountX].Nullable=false;
-                    FieldList[FieldCountX].ReadOnly=false;
-                    FieldList[FieldCountX].HaveSpace=true;
-                    FieldList[FieldCountX].Length=50;
-                    FieldList[FieldCountX].MinLength=0;
-                    FieldList[FieldCountX].MinValue=0;
-                    FieldList[FieldCountX].MaxValue=0;
-                    FieldList[FieldCountX].Sets=null;
-                    FieldList[FieldCountX].AutoTrim=true;
-                    FieldList[FieldCountX].AutoConvertHalfAngle=false;
-                    FieldList[FieldCountX].NeedBaseCheck=true;
-                    FieldList[FieldCountX].MoreCheckFieldName=common.MoreCheckFieldNameList.NO_MORE_CHECK;
+                    FieldNameList[20]="YJFX";
+                    FieldNames=FieldNames+FieldNameList[20]+',';
+                    FieldList[20]=new common.DataField();
+                    FieldList[20].Name=FieldNameList[20];
+                    FieldList[20].Title="论文涉及的研究方向";
+                    FieldList[20].DataType=common.DataFieldType.DataFieldType_Str;
+                    FieldList[20].Unique=true;
+                    FieldList[20].Nullable=false;
+                    FieldList[20].ReadOnly=false;
+                    FieldList[20].HaveSpace=true;
+                    FieldList[20].Length=50;
+                    FieldList[20].MinLength=0;
+                    FieldList[20].MinValue=0;
+                    FieldList[20].MaxValue=0;
+                    FieldList[20].Sets=null;
+                    FieldList[20].AutoTrim=true;
+                    FieldList[20].AutoConvertHalfAngle=false;
+                    FieldList[20].NeedBaseCheck=true;
+                    FieldList[20].MoreCheckFieldName=common.MoreCheckFieldNameList.NO_MORE_CHECK;
                     //-------- 50 -----
                     FieldNameList[21]="DYZZ";
                     FieldNames=FieldNames+FieldNameList[21]+',';
@@ -2402,11 +2393,11 @@ namespace datachk {
                     //------------------------
                     FieldNames=FieldNames.Substring(0,FieldNames.Length-1);
                     break;
-                case 3://-------------------------------- case 3
+                case PaperTypeCodeX://-------------------------------- case 3
                     // The bachelor's branch has 20 fields, of which 19 map to bachelor_paper. The
                     // input names in this branch are mixed-case, such as Xkdm and Xh.
-                    FieldList=new common.DataField[(FieldCountX)];
-                    FieldNameList=new string[(FieldCountX)];
+                    FieldList=new common.DataField[FieldCountX];
+                    FieldNameList=new string[FieldCountX];
                     FieldNames="";
                     // These names match the mixed-case input names of this branch. The indexer
                     // matches names case-insensitively anyway.
@@ -2846,7 +2837,7 @@ namespace datachk {
                     // ToLower uses the current culture. Names here are ASCII, so the comparison
                     // behaves as ordinal for them.
                     if (this.FieldNameList[i].ToLower()==fieldName.ToLower()) {
-                        return (common.DataField)this.FieldList[i];
+                        return this.FieldList[i];
                     }
                 }
                 return new common.DataField();
