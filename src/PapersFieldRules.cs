@@ -1761,7 +1761,7 @@ namespace datachk {
                     FieldList[18].MinLength=6;
                     FieldList[18].MinValue=0;
                     FieldList[18].MaxValue=9999;
-                    // Master's codes are checked against common.YScode.YSCodeList rather than the
+                    // Master's codes are checked against common.YScode.YSCodeList, which holds the
                     // doctoral list.
                     FieldList[18].Sets=common.YScode.YSCodeList;
                     FieldList[18].AutoTrim=true;
@@ -2462,10 +2462,10 @@ namespace datachk {
                     FieldList[2].HaveSpace=true;
                     FieldList[2].Length=7;
                     FieldList[2].MinLength=6;
-                    // For a set-typed field, the value must be in common.YXcode.YSCodeList.
+                    // For a set-typed field, the value must be in common.YXcode.YXCodeList.
                     FieldList[2].MinValue=9999999;
                     FieldList[2].MaxValue=int.MaxValue;
-                    FieldList[2].Sets=common.YXcode.YSCodeList;
+                    FieldList[2].Sets=common.YXcode.YXCodeList;
                     FieldList[2].AutoTrim=true;
                     FieldList[2].AutoConvertHalfAngle=true;
                     FieldList[2].NeedBaseCheck=true;

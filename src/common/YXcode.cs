@@ -5,7 +5,7 @@ namespace datachk.common
     /// </summary>
     class YXcode
     {
-        public static string[] YSCodeList = {
+        public static string[] YXCodeList = {
             "010101", "010102", "010103",
             "020101", "020102", "020103", "020104",
             "030101",
