@@ -9,7 +9,6 @@ using System.Configuration;
 using MySql.Data.MySqlClient;
 using System.Data.OleDb;
 using datachk.common;
-using datachk;
 
 
 namespace datachk
@@ -357,10 +356,9 @@ namespace datachk
 
         private string getUpdateCommand(DataRow row, OleDbCommand cmd)
         {
-            DataColumnCollection columns = row.Table.Columns;
             string updateCommand = " update " + nowDBFTableName + " set ";
             cmd.Parameters.Clear();
-            foreach (DataColumn column in columns)
+            foreach (DataColumn column in row.Table.Columns)
             {
                 updateCommand += column.ColumnName + "=?,";
                 cmd.Parameters.AddWithValue(column.ColumnName, row[column.ColumnName]);
@@ -453,9 +451,7 @@ namespace datachk
                         break;
                 }
             }
-#pragma warning disable 162,219
             return erMsgBase;
-#pragma warning restore 162,219
         }
 
         private void btnReturn_Click(object sender, EventArgs e)
