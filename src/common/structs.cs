@@ -1,7 +1,4 @@
 using System;
-using System.Data.OleDb;
-using System.IO.Compression;
-using System.Security.Cryptography;
 
 
 namespace datachk.common
